@@ -48,10 +48,10 @@ public class InApps : MonoBehaviour
 		GoogleIABManager.billingSupportedEvent += new Action(billingSupportedEvent);
 		GoogleIABManager.purchaseSucceededEvent += new Action<GooglePurchase>(PurchaseSuccessful);
 		GoogleIABManager.queryInventorySucceededEvent += new Action<List<GooglePurchase>, List<GoogleSkuInfo>>(QueryInventorySuccess);
-		GoogleIABManager.purchaseFailedEvent += delegate { PurchaseFailed(); };
-		GoogleIABManager.billingNotSupportedEvent += delegate { PurchaseFailed(); };
-		GoogleIABManager.queryInventoryFailedEvent += delegate { PurchaseFailed(); };
-		GoogleIABManager.consumePurchaseFailedEvent += delegate { PurchaseFailed(); };
+		GoogleIABManager.purchaseFailedEvent += new Action<string>(PurchaseFailed);
+		GoogleIABManager.billingNotSupportedEvent += new Action<string>(PurchaseFailed);
+		GoogleIABManager.queryInventoryFailedEvent += new Action<string>(PurchaseFailed);
+		GoogleIABManager.consumePurchaseFailedEvent += new Action<string>(PurchaseFailed);
 		string branchKey = "your public key from the Android developer portal here";
 		branchKey = "YOUR_GOOGLE_PLAY_LICENSE_PUBLIC_KEY";
 		GoogleIAB.init(branchKey);
@@ -396,10 +396,10 @@ public class InApps : MonoBehaviour
 		GoogleIABManager.billingSupportedEvent -= new Action(billingSupportedEvent);
 		GoogleIABManager.purchaseSucceededEvent -= new Action<GooglePurchase>(PurchaseSuccessful);
 		GoogleIABManager.queryInventorySucceededEvent -= new Action<List<GooglePurchase>, List<GoogleSkuInfo>>(QueryInventorySuccess);
-		GoogleIABManager.purchaseFailedEvent -= delegate { PurchaseFailed(); };
-		GoogleIABManager.billingNotSupportedEvent -= delegate { PurchaseFailed(); };
-		GoogleIABManager.queryInventoryFailedEvent -= delegate { PurchaseFailed(); };
-		GoogleIABManager.consumePurchaseFailedEvent -= delegate { PurchaseFailed(); };
+		GoogleIABManager.purchaseFailedEvent -= new Action<string>(PurchaseFailed);
+		GoogleIABManager.billingNotSupportedEvent -= new Action<string>(PurchaseFailed);
+		GoogleIABManager.queryInventoryFailedEvent -= new Action<string>(PurchaseFailed);
+		GoogleIABManager.consumePurchaseFailedEvent -= new Action<string>(PurchaseFailed);
 	}
 
 	public virtual void CheckboxPurchase(tk2dUIItem uiitem)

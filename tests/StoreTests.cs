@@ -133,4 +133,16 @@ public class StoreTests : IDisposable
 		Assert.Equal(gems + 60 + 750, PlayerPrefs.GetInt("Gems"));
 		Assert.Equal(gold + 2500000, PlayerPrefs.GetInt("Gold"));
 	}
+
+	[Fact]
+	public void AfterUnsubscribingNoBillingEventReachesTheStore()
+	{
+		inApps = StoreScene.Start(false);
+		inApps.UnsubscribeToEvents();
+		int gold = PlayerPrefs.GetInt("Gold");
+		GoogleIABManager.purchaseSucceeded(new GooglePurchase { productId = inApps.myProducts[0], orderId = "order-4" });
+		inApps.MakePurchase();
+		Assert.Equal(gold, PlayerPrefs.GetInt("Gold"));
+		Assert.Equal("PLEASE WAIT", Gui().messageTitle);
+	}
 }
