@@ -13,7 +13,7 @@ public class GeneralGUI : MonoBehaviour
 
 	public virtual void CloseActiveInterface()
 	{
-		if ((bool)activeInterface)
+		if (activeInterface)
 		{
 			activeInterface.gameObject.SetActive(false);
 			activeInterface = null;

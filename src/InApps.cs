@@ -35,12 +35,12 @@ public class InApps : MonoBehaviour
 
 	public virtual void Start()
 	{
-		if ((bool)GetComponent(typeof(GameManager)))
+		if (GetComponent(typeof(GameManager)))
 		{
 			gameManager = (GameManager)GetComponent(typeof(GameManager));
 			ingame = true;
 		}
-		else if ((bool)GetComponent(typeof(MainMenu)))
+		else if (GetComponent(typeof(MainMenu)))
 		{
 			mainMenu = (MainMenu)GetComponent(typeof(MainMenu));
 		}
