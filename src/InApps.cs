@@ -377,7 +377,7 @@ public class InApps : MonoBehaviour
 				break;
 			}
 
-			counter = counter + 1;
+			counter++;
 		}
 	}
 
@@ -421,7 +421,7 @@ public class InApps : MonoBehaviour
 					break;
 				}
 
-				counter = counter + 1;
+				counter++;
 			}
 
 			itemChecked = uiitem;
