@@ -434,9 +434,9 @@ public class InApps : MonoBehaviour
 		var coinsPos = coinsMenu.transform.localPosition;
 		coinsPos.z = -1;
 		coinsMenu.transform.localPosition = coinsPos;
-		var newPosition = gemsMenu.transform.localPosition;
-		newPosition.z = 5;
-		gemsMenu.transform.localPosition = newPosition;
+		var gemsPos = gemsMenu.transform.localPosition;
+		gemsPos.z = 5;
+		gemsMenu.transform.localPosition = gemsPos;
 		productChecked = "com.fenvibex.pharaohslifeslots2." + ((Checkbox)coinsDefaultProductButton.GetComponent(typeof(Checkbox))).productCode;
 		CheckboxPurchase(coinsDefaultProductButton);
 		((tk2dSprite)coinsTabButton.GetComponentInChildren(typeof(tk2dSprite))).SetSprite("tab_buyCoins_on");
@@ -449,9 +449,9 @@ public class InApps : MonoBehaviour
 		var coinsPos = coinsMenu.transform.localPosition;
 		coinsPos.z = 5;
 		coinsMenu.transform.localPosition = coinsPos;
-		var newPosition = gemsMenu.transform.localPosition;
-		newPosition.z = -1;
-		gemsMenu.transform.localPosition = newPosition;
+		var gemsPos = gemsMenu.transform.localPosition;
+		gemsPos.z = -1;
+		gemsMenu.transform.localPosition = gemsPos;
 		productChecked = "com.fenvibex.pharaohslifeslots2." + ((Checkbox)gemsDefaultProductButton.GetComponent(typeof(Checkbox))).productCode;
 		CheckboxPurchase(gemsDefaultProductButton);
 		((tk2dSprite)coinsTabButton.GetComponentInChildren(typeof(tk2dSprite))).SetSprite("tab_buyCoins_off");
